@@ -1,0 +1,32 @@
+/*
+ * Builds one dialog tab from the GblVal.slides_table rows whose MenuCaption equals the tab text,
+ * and passes those same rows to a SlideControl and a SlideControlMain.
+ */
+using System;
+using System.Windows.Forms;
+using System.Linq;
+
+namespace icondlg
+{
+    public class TabPageEx : TabPage
+    {
+        private Table mslides_table { get; set; }
+        private SlideControl uc;
+        private SlideControlMain uc1;
+        public TabPageEx(string tabpagetext, frmicondlg maindlg)
+        {
+            this.Text = tabpagetext;
+            mslides_table = GblVal.slides_table;
+            DataRow[] x = mslides_table.Items.Where(_row => _row.MenuCaption.Equals(tabpagetext)).ToArray();
+            
+            // SlideControl links to the SlideControlMain of the tab that is selected now, not to
+            // uc1.
+            uc = new SlideControl(x, maindlg);
+            uc1 = new SlideControlMain(x, maindlg);
+            uc.Dock = DockStyle.Fill;
+            this.Controls.Add(uc);
+            this.Controls.Add(uc1);
+            
+        }
+    }
+}
