@@ -75,11 +75,11 @@ public class DialogTests
     [Fact]
     public void Close_ByOkOrDoubleClick_KeepsTheChosenCommand()
     {
-        Func<frmicondlg, Control>[] closers =
+        Action<frmicondlg>[] closers =
         {
-            _dlg => { _dlg.btnOK.PerformClick(); return null; },
-            _dlg => List(_dlg.mainControl1.tabControl1.TabPages[0]),
-            _dlg => _dlg.mainControl1.slideControlMain1.axSlide1,
+            _dlg => _dlg.btnOK.PerformClick(),
+            _dlg => DoubleClick(List(_dlg.mainControl1.tabControl1.TabPages[0])),
+            _dlg => DoubleClick(_dlg.mainControl1.slideControlMain1.axSlide1),
         };
         DialogResult[] expected = { DialogResult.OK, DialogResult.Cancel, DialogResult.Cancel };
         for (int i = 0; i < closers.Length; i++)
@@ -90,9 +90,7 @@ public class DialogTests
                 dlg.Shown += (_sender, _e) =>
                 {
                     List(page).SelectedIndex = 1;
-                    Control doubleClicked = closers[i](dlg);
-                    if (doubleClicked != null)
-                        DoubleClick(doubleClicked);
+                    closers[i](dlg);
                 };
                 Assert.Equal(expected[i], dlg.ShowDialog());
                 Assert.Equal(Rows(page.Text)[1].LispFunction, GblVal.icondlgcommand);
