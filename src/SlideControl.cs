@@ -70,6 +70,7 @@ namespace icondlg
                 // The main control gets the same rows and dialog, so both lists hold the same
                 // Guids.
                 this.SlideControlMain.mmaindlg = maindlg;
+                this.SlideControlMain.mslides_row = mslides_row;
                 this.SlideControlMain.listBox1.DataSource = mslides_row;
                 this.SlideControlMain.listBox1.DisplayMember = "Caption";
                 this.SlideControlMain.listBox1.ValueMember = "Guid";
@@ -239,10 +240,12 @@ namespace icondlg
                 Bitmap orgBmp = new Bitmap(img, s.Width, s.Height);
                 Graphics shrB = Graphics.FromImage(img);
                 shrB.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                shrB.Dispose();
 
                 pb.Image = null;
                 pb.SizeMode = PictureBoxSizeMode.Zoom;
                 pb.Image = orgBmp;
+                img.Dispose();
 
             }
             catch (Exception ex)

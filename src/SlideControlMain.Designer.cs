@@ -45,9 +45,9 @@ namespace icondlg
             | System.Windows.Forms.AnchorStyles.Right)));
             this.axSlide1.BackColor = System.Drawing.Color.Black;
             this.axSlide1.ContextMenuStrip = this.contextMenuStrip1;
-            this.axSlide1.Location = new System.Drawing.Point(12, 3);
+            this.axSlide1.Location = new System.Drawing.Point(12, 169);
             this.axSlide1.Name = "axSlide1";
-            this.axSlide1.Size = new System.Drawing.Size(393, 480);
+            this.axSlide1.Size = new System.Drawing.Size(393, 314);
             this.axSlide1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.axSlide1.TabIndex = 2;
             this.axSlide1.TabStop = false;

@@ -16,7 +16,11 @@ namespace icondlg
     public partial class SlideControlMain : UserControl
     {
 
-        DataRow[] mslides_row { get; set; }
+        /// <summary>
+        /// Rows that ShowSlide looks up by Guid; public so that a SlideControl can assign the rows
+        /// it binds to listBox1.
+        /// </summary>
+        public DataRow[] mslides_row { get; set; }
 
         /// <summary>
         /// Owning dialog, used to enable OK and to close it; public so that a SlideControl can
@@ -171,10 +175,12 @@ namespace icondlg
                 Bitmap orgBmp = new Bitmap(img, s.Width, s.Height);
                 Graphics shrB = Graphics.FromImage(img);
                 shrB.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                shrB.Dispose();
 
                 pb.Image = null;
                 pb.SizeMode = PictureBoxSizeMode.Zoom;
                 pb.Image = orgBmp;
+                img.Dispose();
 
             }
             catch (Exception ex)

@@ -48,6 +48,9 @@ public class DialogTests
                 }
                 // The shipped icons are 200×150; the preview shows them halved.
                 Assert.Equal(new Size(100, 75), mainControls[i].slideControlMain1.axSlide1.Image.Size);
+                // The preview's own list is not hidden behind the picture.
+                ListBox mainList = mainControls[i].slideControlMain1.listBox1;
+                Assert.Same(mainList, mainList.Parent.GetChildAtPoint(new Point(mainList.Left + mainList.Width / 2, mainList.Top + mainList.Height / 2)));
             }
             Assert.False(dlg.btnOK.Enabled);
         }
@@ -69,6 +72,11 @@ public class DialogTests
             Assert.Equal(icon.GetPixel(icon.Width / 2, icon.Height / 2), preview.GetPixel(preview.Width / 2, preview.Height / 2));
             Assert.Equal(row.LispFunction, GblVal.icondlgcommand);
             Assert.True(dlg.btnOK.Enabled);
+
+            // A pick in the preview's own list records that row's command.
+            ListBox mainList = dlg.mainControl2.slideControlMain1.listBox1;
+            mainList.SelectedIndex = 1;
+            Assert.Equal(((DataRow)mainList.SelectedItem).LispFunction, GblVal.icondlgcommand);
         }
     }
 
