@@ -139,14 +139,13 @@ namespace icondlg
                 if (listBox1.SelectedValue is string)
                 {
                     DataRow[] x = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
-                    DataRow row = null;
                     if (x.Length > 1)
                     {
                         MessageBox.Show((string)listBox1.SelectedValue, GblVal.productname);
                         return;
                     }
 
-                    row = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
+                    DataRow row = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
 
                     Image img = GetImageIcon(row.SldLibrary.Replace("-", "_"), row.SldName.ToUpper() + ".jpg", Assembly.GetExecutingAssembly());
                     axSlide1.Image = img;
@@ -171,7 +170,6 @@ namespace icondlg
                 if (listBox1.SelectedValue is string)
                 {
                     DataRow[] x = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
-                    DataRow row = null;
                     // ShowSlide makes the same check first, so for one selection a duplicate Guid
                     // is reported in two message boxes.
                     if (x.Length > 1)
@@ -181,7 +179,7 @@ namespace icondlg
                     }
 
                     // A missing row leaves row null, and the next line throws into the catch.
-                    row = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
+                    DataRow row = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
 
                     Image img = GetImageIcon(row.SldLibrary.Replace("-", "_"), row.SldName.ToUpper() + ".jpg", Assembly.GetExecutingAssembly());
                     this.SlideControlMain.axSlide1.Image = img;
@@ -210,15 +208,15 @@ namespace icondlg
             {
                 case "landscape":
                     if (destH > destW)
-                        scaleFactor = (((double)destW / (double)currW));
+                        scaleFactor = (double)destW / currW;
                     else
-                        scaleFactor = (((double)destH / (double)currH));
+                        scaleFactor = (double)destH / currH;
                     break;
                 case "portrait":
                     if (destH > destW)
-                        scaleFactor = (((double)destW / (double)currW));
+                        scaleFactor = (double)destW / currW;
                     else
-                        scaleFactor = (((double)destH / (double)currH));
+                        scaleFactor = (double)destH / currH;
                     break;
             }
 
@@ -261,7 +259,6 @@ namespace icondlg
             if (listBox1.SelectedValue is string)
             {
                 DataRow[] x = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).ToArray();
-                DataRow row = null;
                 if (x.Length > 1)
                 {
                     MessageBox.Show((string)listBox1.SelectedValue, GblVal.productname);
@@ -269,7 +266,7 @@ namespace icondlg
                 }
                 else
                 {
-                    row = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
+                    DataRow row = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
                     axSlide1.Image = GetImageIcon(row.SldLibrary, row.SldName.ToUpper() + ".jpg", Assembly.GetExecutingAssembly());
                     GblVal.icondlgcommand = row.LispFunction;
                 }
@@ -298,8 +295,7 @@ namespace icondlg
         {
             try
             {
-                Bitmap newImage = new Bitmap(curAssembly.GetManifestResourceStream("icondlg.icons." + slbName + "." + sldfileName));
-                return newImage;
+                return new Bitmap(curAssembly.GetManifestResourceStream("icondlg.icons." + slbName + "." + sldfileName));
             }
             catch (Exception ex)
             {
@@ -326,8 +322,7 @@ namespace icondlg
         private void setBackgroundToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ColorDialog dlg = new ColorDialog();
-            DialogResult dr = dlg.ShowDialog();
-            if (dr == System.Windows.Forms.DialogResult.OK)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 axSlide1.BackColor = dlg.Color;
             }

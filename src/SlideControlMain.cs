@@ -100,7 +100,6 @@ namespace icondlg
                 if (listBox1.SelectedValue is string)
                 {
                     DataRow[] x = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
-                    DataRow row = null;
                     // A Guid shared by several rows is shown in a message box, and nothing else
                     // changes.
                     if (x.Length > 1)
@@ -111,7 +110,7 @@ namespace icondlg
 
                     // If no row matches, row is null and the next line throws; the catch logs it
                     // and the old picture and command stay.
-                    row = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
+                    DataRow row = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
 
                     // Library "a-b" and name "x1" give the resource "icondlg.icons.a_b.X1.jpg".
                     Image img = GetImageIcon(row.SldLibrary.Replace("-", "_"), row.SldName.ToUpper() + ".jpg", Assembly.GetExecutingAssembly());
@@ -144,15 +143,15 @@ namespace icondlg
             {
                 case "landscape":
                     if (destH > destW)
-                        scaleFactor = (((double)destW / (double)currW));
+                        scaleFactor = (double)destW / currW;
                     else
-                        scaleFactor = (((double)destH / (double)currH));
+                        scaleFactor = (double)destH / currH;
                     break;
                 case "portrait":
                     if (destH > destW)
-                        scaleFactor = (((double)destW / (double)currW));
+                        scaleFactor = (double)destW / currW;
                     else
-                        scaleFactor = (((double)destH / (double)currH));
+                        scaleFactor = (double)destH / currH;
                     break;
             }
 
@@ -196,7 +195,6 @@ namespace icondlg
             if (listBox1.SelectedValue is string)
             {
                 DataRow[] x = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).ToArray();
-                DataRow row = null;
                 if (x.Length > 1)
                 {
                     MessageBox.Show((string)listBox1.SelectedValue, GblVal.productname);
@@ -204,7 +202,7 @@ namespace icondlg
                 }
                 else
                 {
-                    row = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
+                    DataRow row = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).SingleOrDefault();
                     axSlide1.Image = GetImageIcon(row.SldLibrary, row.SldName.ToUpper() + ".jpg", Assembly.GetExecutingAssembly());
                     GblVal.icondlgcommand = row.LispFunction;
                 }
@@ -234,8 +232,7 @@ namespace icondlg
             try
             {
 
-                Bitmap newImage = new Bitmap(curAssembly.GetManifestResourceStream("icondlg.icons." + slbName + "." + sldfileName));
-                return newImage;
+                return new Bitmap(curAssembly.GetManifestResourceStream("icondlg.icons." + slbName + "." + sldfileName));
             }
             catch (Exception ex)
             {
@@ -262,8 +259,7 @@ namespace icondlg
         private void setBackgroundToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ColorDialog dlg = new ColorDialog();
-            DialogResult dr = dlg.ShowDialog();
-            if (dr == System.Windows.Forms.DialogResult.OK)
+            if (dlg.ShowDialog() == DialogResult.OK)
             {
                 axSlide1.BackColor = dlg.Color;
             }
