@@ -138,8 +138,8 @@ namespace icondlg
             {
                 if (listBox1.SelectedValue is string)
                 {
-                    DataRow[] x = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
-                    if (x.Length > 1)
+                    DataRow[] matches = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
+                    if (matches.Length > 1)
                     {
                         MessageBox.Show((string)listBox1.SelectedValue, GblVal.productname);
                         return;
@@ -169,10 +169,10 @@ namespace icondlg
             {
                 if (listBox1.SelectedValue is string)
                 {
-                    DataRow[] x = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
+                    DataRow[] matches = mslides_row.Where(_row => _row.Guid.Equals((string)listBox1.SelectedValue)).ToArray();
                     // ShowSlide makes the same check first, so for one selection a duplicate Guid
                     // is reported in two message boxes.
-                    if (x.Length > 1)
+                    if (matches.Length > 1)
                     {
                         MessageBox.Show((string)listBox1.SelectedValue, GblVal.productname);
                         return;
@@ -235,14 +235,14 @@ namespace icondlg
 
                 Size s = GenerateImageDimensions(img.Width, img.Height, Convert.ToInt32(img.Width * 0.5), Convert.ToInt32(img.Height * 0.5));
 
-                Bitmap orgBmp = new Bitmap(img, s.Width, s.Height);
+                Bitmap scaledBmp = new Bitmap(img, s.Width, s.Height);
                 Graphics shrB = Graphics.FromImage(img);
                 shrB.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
                 shrB.Dispose();
 
                 pb.Image = null;
                 pb.SizeMode = PictureBoxSizeMode.Zoom;
-                pb.Image = orgBmp;
+                pb.Image = scaledBmp;
                 img.Dispose();
 
             }
@@ -258,8 +258,8 @@ namespace icondlg
         {
             if (listBox1.SelectedValue is string)
             {
-                DataRow[] x = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).ToArray();
-                if (x.Length > 1)
+                DataRow[] matches = mslides_row.Where(_row => _row.SldName.Equals((string)listBox1.SelectedValue)).ToArray();
+                if (matches.Length > 1)
                 {
                     MessageBox.Show((string)listBox1.SelectedValue, GblVal.productname);
                     return;

@@ -11,21 +11,21 @@ namespace icondlg
     public class TabPageEx : TabPage
     {
         private Table mslides_table { get; set; }
-        private SlideControl uc;
-        private SlideControlMain uc1;
+        private SlideControl slideControl;
+        private SlideControlMain slideControlMain;
         public TabPageEx(string tabpagetext, frmicondlg maindlg)
         {
             this.Text = tabpagetext;
             mslides_table = GblVal.slides_table;
-            DataRow[] x = mslides_table.Items.Where(_row => _row.MenuCaption.Equals(tabpagetext)).ToArray();
+            DataRow[] menuRows = mslides_table.Items.Where(_row => _row.MenuCaption.Equals(tabpagetext)).ToArray();
             
             // SlideControl links to the SlideControlMain of the tab that is selected now, not to
-            // uc1.
-            uc = new SlideControl(x, maindlg);
-            uc1 = new SlideControlMain(x, maindlg);
-            uc.Dock = DockStyle.Fill;
-            this.Controls.Add(uc);
-            this.Controls.Add(uc1);
+            // the slideControlMain made here.
+            slideControl = new SlideControl(menuRows, maindlg);
+            slideControlMain = new SlideControlMain(menuRows, maindlg);
+            slideControl.Dock = DockStyle.Fill;
+            this.Controls.Add(slideControl);
+            this.Controls.Add(slideControlMain);
             
         }
     }
